@@ -1,0 +1,1 @@
+namespace SmartDeviceProject3{public class block{public string ST;public int STX;public int STY;public int STC;public block(string ST,int STX,int STY,int STC){this.ST=ST;this.STX=STX;this.STY=STY;this.STC=STC;}}}
