@@ -1,0 +1,17 @@
+using System; using System.Drawing; using System.Reflection; using System.Windows.Forms; using NUnit.Framework; namespace SmartDeviceProject3{[TestFixture]public class Form1Tests{Form1 form;
+[SetUp]public void Open(){Form1.Game=Form1.GameState.Exit;Form1.Game2=Form1.GameState.Exit;Form1.Level=Form1.GameLevel.level1;form=new Form1();form.Show();}
+[TearDown]public void Shut(){form.Dispose();}
+T Get<T>(string name){return (T)typeof(Form1).GetField(name,BindingFlags.Instance|BindingFlags.NonPublic).GetValue(form);}
+void Call(string name){Call(name,EventArgs.Empty);}
+void Call(string name,EventArgs e){typeof(Form1).GetMethod(name,BindingFlags.Instance|BindingFlags.NonPublic).Invoke(form,new object[]{form,e});}
+void Enter(string name,string text){Get<TextBox>(name).Text=text;Call(name+"_KeyDown",new KeyEventArgs(Keys.Enter));}
+[Test]public void Start_ShowsTheIntroAndListsThePracticeFiles(){Assert.IsTrue(Get<Panel>("panel_intro").Visible);Assert.IsFalse(Get<Panel>("panel_game").Visible);Assert.IsFalse(Get<Panel>("panel_typying").Visible);ComboBox files=Get<ComboBox>("comboBox_typying_txt");CollectionAssert.AreEquivalent(new[]{"english.txt","korean.txt"},files.Items);Assert.AreEqual(0,files.SelectedIndex);}
+[Test]public void Practice_TakesOnlyExactLinesAndEndsAfterTheLast(){Call("pictureBox_button2_Click");Get<ComboBox>("comboBox_typying_txt").SelectedItem="english.txt";Call("startbutton2_Click");Assert.AreEqual("→The quick brown fox jumps over the lazy dog",Get<Label>("label_typying").Text);Assert.AreEqual("next >Practice makes perfect",Get<Label>("label_typying_user").Text);
+Get<TextBox>("textBox_typying").Text="The quick brpwn fox";Assert.AreEqual("The quick br",form.ty_user);
+Enter("textBox_typying","The quick brown fox");Assert.AreEqual(0,form.Typying_ing_line);Assert.AreEqual(0,form.Typying_count);
+Enter("textBox_typying","The quick brown fox jumps over the lazy dog ");Assert.AreEqual(1,form.Typying_ing_line);Assert.AreEqual(35,form.Typying_count);Assert.AreEqual("",Get<TextBox>("textBox_typying").Text);
+Enter("textBox_typying","Practice makes perfect");Enter("textBox_typying","Slow and steady wins the race");Assert.AreEqual("마지막입니다.",Get<Label>("label_typying_user").Text);
+Enter("textBox_typying","Every day is a new start");Assert.AreEqual(Form1.GameState.Exit,Form1.Game2);Assert.AreEqual(98,form.Typying_count);Assert.AreEqual("◆◇ 문장 연습이 완료 되었습니다.◇◆",Get<Label>("label_typying_user").Text);StringAssert.Contains("타이핑:98",Get<Label>("label_typying_view").Text);}
+[Test]public void Back_LeadsToTheIntroOnceThePracticeIsStopped(){Call("pictureBox_button1_Click");Call("button2_Click");Assert.IsTrue(Get<Panel>("panel_intro").Visible);Call("pictureBox_button2_Click");Call("startbutton2_Click");Assert.AreEqual(Form1.GameState.Start,Form1.Game2);Call("startbutton2_Click");Assert.AreEqual(Form1.GameState.Exit,Form1.Game2);Assert.AreEqual("타이핑연습 시작하기",Get<Button>("startbutton2").Text);Call("button3_Click");Assert.IsTrue(Get<Panel>("panel_intro").Visible);Assert.IsFalse(Get<Panel>("panel_typying").Visible);}
+[Test]public void Exit_ClosesTheWindow(){Call("pictureBox_button3_Click");Assert.IsTrue(form.IsDisposed);}
+[Test]public void Resize_MovesTheMenusForPortraitAndLandscape(){form.Size=new Size(300,700);Assert.AreEqual(new Point(20,380),Get<Panel>("panel_menu").Location);form.Size=new Size(700,300);Assert.AreEqual(new Point(600,20),Get<Panel>("panel_menu").Location);Assert.AreEqual(new Point(600,184),Get<Panel>("panel_menu2").Location);}}}
