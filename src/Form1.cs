@@ -51,7 +51,7 @@ this.textBox_log.Visible=false;}private void startbutton_Click(object sender,Eve
 /// the first mismatch. Input longer than the target is clipped to the target length. Typying_char
 /// must already hold the current line, which game2_next sets before any typing is accepted.
 /// </summary>
-private void textBox_typying_TextChanged(object sender,EventArgs e){if(Game2==GameState.Start&&(this.textBox_typying.Text!="")){char [] temch=this.textBox_typying.Text.ToCharArray();this.ty_user="";int i;int c=0;int c2=0;int temp_i=temch.Length;if(temp_i>this.Typying_char.Length){temp_i=this.Typying_char.Length;}for(i=0;i<temp_i;i++){if(Typying_char[i].ToString()==temch[i].ToString()){c=c+1;this.ty_user=this.ty_user+temch[i].ToString();if(temch[i].ToString()==" "){c2=c2+1;}}else{break;}}
+private void textBox_typying_TextChanged(object sender,EventArgs e){if(Game2==GameState.Start&&(this.textBox_typying.Text!="")){char [] temch=this.textBox_typying.Text.ToCharArray();this.ty_user="";int i;int c=0;int c2=0;int temp_i=temch.Length;if(temp_i>this.Typying_char.Length){temp_i=this.Typying_char.Length;}for(i=0;i<temp_i;i++){if(Typying_char[i]==temch[i]){c=c+1;this.ty_user=this.ty_user+temch[i];if(temch[i]==' '){c2=c2+1;}}else{break;}}
 
 // c equals the target length only when every character of the line was matched in order.
 if(c==Typying_char.Length){
